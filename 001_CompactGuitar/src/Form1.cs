@@ -1,0 +1,5 @@
+namespace CompactGuitar;
+
+public class Form1 : Form
+{
+}

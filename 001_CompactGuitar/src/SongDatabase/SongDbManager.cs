@@ -1,0 +1,5 @@
+namespace CompactGuitar.SongDatabase;
+
+public class SongDbManager
+{
+}

@@ -1,0 +1,5 @@
+namespace CompactGuitar;
+
+public class SongDbForm : Form
+{
+}

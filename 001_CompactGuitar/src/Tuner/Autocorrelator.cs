@@ -1,0 +1,5 @@
+namespace CompactGuitar.Tuner;
+
+class Autocorrelator
+{
+}

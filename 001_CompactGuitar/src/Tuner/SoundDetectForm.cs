@@ -1,0 +1,5 @@
+namespace CompactGuitar.Tuner;
+
+public class SoundDetectForm : Form
+{
+}

@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+
+namespace CompactGuitar
+{
+    /// <summary>
+    /// Holds the game controls. Options and Bonuses are arrays, so their order is the order in
+    /// which they are filled.
+    /// </summary>
+    internal class GameLayout
+    {
+        public TableLayoutPanel GameTable;
+        public PictureBox ChordPic;
+        public Button[] Options;
+        public TextBox Countdown;
+        public TextBox HighScore;
+        public TextBox Score;
+        public Label[] Bonuses;
+    }
+}

@@ -1,0 +1,20 @@
+using Microsoft.EntityFrameworkCore;
+
+namespace CompactGuitar.SongDatabase
+{
+    public class SongDbContext : DbContext
+    {
+        public DbSet<Song> Songs { get; set; }
+
+        protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
+        {
+            // The SQLite file is resolved against the current working directory.
+            optionsBuilder.UseSqlite("Filename=SongbookDb.db");
+        }
+
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            modelBuilder.Entity<Song>().ToTable("Songs");
+        }
+    }
+}
