@@ -5,16 +5,40 @@ using CompactGuitar.Tuner;
 namespace CompactGuitar
 {
     /// <summary>
-    /// Closing any instance of this form ends the whole process, because Dispose calls
-    /// Environment.Exit before the base cleanup runs.
+    /// Asks a question, or tells the score of a finished quiz; Exit tells the caller which button
+    /// closed it.
     /// </summary>
-    public class DecisionForm : Form
+    public partial class DecisionForm : Form
     {
         public bool Exit = false;
 
+        public DecisionForm(string question)
+        {
+            InitializeComponent();
+            questionLabel.Text = question;
+        }
+
+        public DecisionForm(int score, bool newRecord)
+        {
+            InitializeComponent();
+            questionLabel.Text = (newRecord ? "New high score! " : "") + "Your score: " + score;
+            exitButton.Text = "Exit";
+            stayButton.Text = "Play again";
+        }
+
+        private void exitButton_Click(object sender, EventArgs e)
+        {
+            Exit = true;
+            Close();
+        }
+
+        private void stayButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
-            Environment.Exit(0);
             base.Dispose(disposing);
         }
     }

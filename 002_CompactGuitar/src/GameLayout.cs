@@ -15,5 +15,17 @@ namespace CompactGuitar
         public TextBox HighScore;
         public TextBox Score;
         public Label[] Bonuses;
+
+        public GameLayout(TableLayoutPanel gameTable, PictureBox chordPic, Button[] options, TextBox countdown,
+            TextBox highScore, TextBox score, Label[] bonuses)
+        {
+            GameTable = gameTable;
+            ChordPic = chordPic;
+            Options = options;
+            Countdown = countdown;
+            HighScore = highScore;
+            Score = score;
+            Bonuses = bonuses;
+        }
     }
 }

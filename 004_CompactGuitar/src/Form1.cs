@@ -9,6 +9,87 @@ namespace CompactGuitar
         private static readonly Image earLogo = Properties.Resources.ear_logo;
         private static readonly Image earLogoGreyed = Properties.Resources.ear_logo2;
 
+        private GameLayout GL;
+        private int ChordsIndex;
+        private string Folder;
+        private string RightChordName;
+        private int MaxScore;
+        private int Score;
+        private float GameTimerCounter = 30f;
+
+        // Chords[0] holds the basic chords, Chords[1] the sharp ones: the names of their pictures
+        // and sounds.
+        private readonly string[][] Chords =
+        {
+            new[] { "C Major", "C Minor", "D Major", "D Minor", "E Major", "E Minor", "F Major", "F Minor",
+                    "G Major", "G Minor", "A Major", "A Minor", "B Major", "B Minor" },
+            new[] { "C# Major", "C# Minor", "D# Major", "D# Minor", "F# Major", "F# Minor", "G# Major", "G# Minor",
+                    "A# Major", "A# Minor" }
+        };
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load_1(object sender, EventArgs e)
+        {
+            MainMenu.BringToFront();
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            ChooseGame.BringToFront();
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+            MainMenu.BringToFront();
+        }
+
+        private void chordTrainPic_Click(object sender, EventArgs e)
+        {
+            ChordsMenu.BringToFront();
+        }
+
+        private void button7_Click(object sender, EventArgs e)
+        {
+            ChooseGame.BringToFront();
+        }
+
+        private void button32_Click(object sender, EventArgs e)
+        {
+            ChooseGame.BringToFront();
+        }
+
+        private void chordStatsButton_Click(object sender, EventArgs e)
+        {
+            ShowStats(StatsForm.GameType.Chord);
+        }
+
+        private void earStatsButton_Click(object sender, EventArgs e)
+        {
+            ShowStats(StatsForm.GameType.Ear);
+        }
+
+        // Closing the stats window or the songbook ends the program, so the main window only hides.
+        private void ShowStats(StatsForm.GameType type)
+        {
+            new StatsForm(type).Show();
+            Hide();
+        }
+
+        private void songbookButton_Click(object sender, EventArgs e)
+        {
+            new SongDbForm().Show();
+            Hide();
+        }
+
+        private void tunerButton_Click(object sender, EventArgs e)
+        {
+            new Tuner.SoundDetectForm().Show();
+        }
+
 
         #region Change Panels Buttons
 
@@ -661,9 +742,9 @@ namespace CompactGuitar
             GameTimer.Stop();
             GL.Countdown.Text = string.Format("Time: 0,0");
 
-            // The ranking file is written on a background thread while the result dialog is shown.
-            // That thread reads Score and GL, which ResetAll and a restart change afterwards.
-            Task.Run(() => UpdateStats());
+            // The ranking file is written before the result dialog is shown, since ResetAll and a
+            // restart change Score and GL afterwards.
+            UpdateStats();
 
             DecisionForm DF;
             if (Score > MaxScore)
@@ -728,17 +809,15 @@ namespace CompactGuitar
             ranking = File.ReadAllLines(Directory.GetCurrentDirectory() +
                                                            $@"\..\..\..\Resources\GameStats\{type}Stats.txt").ToList();
 
-            // Any existing line that begins with this nickname is dropped, which keeps only the
-            // latest result per nickname. A longer nickname that starts with this one is removed
-            // too.
-            ranking = ranking.Where(l => !l.StartsWith(nickBox.Text, StringComparison.Ordinal)).ToList();
+            // The line of this nickname, if any, is dropped, which keeps only the latest result per
+            // nickname.
+            ranking = ranking.Where(l => l.Remove(l.LastIndexOf(": ", StringComparison.Ordinal)) != nickBox.Text).ToList();
 
             // Each line has the form "nick: score". The sort below reads the number after the
-            // first whitespace character, so a nickname that contains a space makes int.Parse
-            // throw.
+            // last space, so a nickname may hold spaces.
             ranking.Add(nickBox.Text + ": " + Score.ToString());
             ranking = ranking.OrderByDescending(l =>
-                    int.Parse(l.Substring(l.IndexOf(l.First(c => char.IsWhiteSpace(c))) + 1)))
+                    int.Parse(l.Substring(l.LastIndexOf(' ') + 1)))
                 .ToList();
 
             File.WriteAllLines(Directory.GetCurrentDirectory() +
