@@ -9,11 +9,23 @@ namespace CompactGuitar
         public enum GameType { Chord, Ear }
 
         /// <summary>
-        /// Closing the stats form ends the whole process.
+        /// Shows the ranking that Form1.UpdateStats keeps for the game, best first.
+        /// </summary>
+        public StatsForm(GameType type)
+        {
+            InitializeComponent();
+            Text = type + " ranking";
+            rankingList.Items.AddRange(File.ReadAllLines(Directory.GetCurrentDirectory() +
+                                                         $@"\..\..\..\Resources\GameStats\{type}Stats.txt"));
+        }
+
+        /// <summary>
+        /// Closing the stats form ends the whole process; the finalizer's call leaves it be.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            Environment.Exit(0);
+            if (disposing)
+                Environment.Exit(0);
             base.Dispose(disposing);
         }
     }
