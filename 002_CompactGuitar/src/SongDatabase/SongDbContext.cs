@@ -6,6 +6,12 @@ namespace CompactGuitar.SongDatabase
     {
         public DbSet<Song> Songs { get; set; }
 
+        public SongDbContext()
+        {
+            // A new or deleted database file gets its Songs table.
+            Database.EnsureCreated();
+        }
+
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
             // The SQLite file is resolved against the current working directory.
