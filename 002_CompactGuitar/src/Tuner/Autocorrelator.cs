@@ -37,7 +37,8 @@ namespace CompactGuitar.Tuner
                 ++firstDip;
             }
 
-            // Search for peak with highest autocorrelation
+            // Search for the second peak: the search ends where the values fall after the first
+            // rise above zero
             int bestLag = -1;
             float bestValue = 0;
 
@@ -47,6 +48,10 @@ namespace CompactGuitar.Tuner
                 {
                     bestLag = k;
                     bestValue = correlations[k];
+                }
+                else if (bestLag != -1)
+                {
+                    break;
                 }
             }
 

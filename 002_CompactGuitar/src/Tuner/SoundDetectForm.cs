@@ -7,6 +7,36 @@ namespace CompactGuitar.Tuner
 {
     public partial class SoundDetectForm : Form
     {
+        private bool _IsRunning;
+        private WaveInEvent _wavein;
+        private SoundDetect _soundDetect;
+        private float _freq;
+        private byte[] wavBuffer = new byte[0];
+
+        public SoundDetectForm()
+        {
+            InitializeComponent();
+        }
+
+        private void SoundDetectForm_Load(object sender, EventArgs e)
+        {
+            InitializeDeviceBox();
+        }
+
+        private async void startButton_Click(object sender, EventArgs e)
+        {
+            startButton.Enabled = false;
+            await StartDetect();
+            startButton.Enabled = true;
+        }
+
+        private void _wavein_DataAvailable(object sender, WaveInEventArgs e)
+        {
+            byte[] recorded = new byte[e.BytesRecorded];
+            Array.Copy(e.Buffer, recorded, e.BytesRecorded);
+            wavBuffer = recorded;
+        }
+
         public async Task StartDetect()
         {
             _IsRunning = true;
@@ -27,6 +57,7 @@ namespace CompactGuitar.Tuner
             while (_IsRunning)
             {
                 _freq = _soundDetect.GetFreq(wavBuffer);
+                freqLabel.Text = _freq + " Hz";
 
                 await Task.Delay(20);
             }
