@@ -416,11 +416,11 @@ namespace CompactGuitar {
             // 
             ChooseGame.BackColor = SystemColors.ButtonHighlight;
             ChooseGame.ColumnCount = 5;
-            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 5F));
-            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 40F));
-            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 10F));
-            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 40F));
-            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 5F));
+            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 13F));
+            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 35F));
+            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 4F));
+            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 35F));
+            ChooseGame.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 13F));
             ChooseGame.Controls.Add(button6, 0, 0);
             ChooseGame.Controls.Add(chordTrainPic, 1, 1);
             ChooseGame.Controls.Add(earTrainPic, 3, 1);
@@ -430,10 +430,10 @@ namespace CompactGuitar {
             ChooseGame.Location = new Point(0, 0);
             ChooseGame.Name = "ChooseGame";
             ChooseGame.RowCount = 4;
-            ChooseGame.RowStyles.Add(new RowStyle(SizeType.Percent, 8.222222F));
-            ChooseGame.RowStyles.Add(new RowStyle(SizeType.Percent, 60F));
+            ChooseGame.RowStyles.Add(new RowStyle(SizeType.Percent, 12F));
+            ChooseGame.RowStyles.Add(new RowStyle(SizeType.Percent, 56F));
             ChooseGame.RowStyles.Add(new RowStyle(SizeType.Percent, 10F));
-            ChooseGame.RowStyles.Add(new RowStyle(SizeType.Percent, 21.77778F));
+            ChooseGame.RowStyles.Add(new RowStyle(SizeType.Percent, 22F));
             ChooseGame.Size = new Size(800, 451);
             ChooseGame.TabIndex = 1;
             // 
@@ -452,9 +452,9 @@ namespace CompactGuitar {
             chordTrainPic.Cursor = Cursors.Hand;
             chordTrainPic.Dock = DockStyle.Fill;
             chordTrainPic.Image = Properties.Resources.chords_logo;
-            chordTrainPic.Location = new Point(43, 40);
+            chordTrainPic.Location = new Point(107, 40);
             chordTrainPic.Name = "chordTrainPic";
-            chordTrainPic.Size = new Size(314, 264);
+            chordTrainPic.Size = new Size(274, 264);
             chordTrainPic.SizeMode = PictureBoxSizeMode.StretchImage;
             chordTrainPic.TabIndex = 1;
             chordTrainPic.TabStop = false;
@@ -465,9 +465,9 @@ namespace CompactGuitar {
             earTrainPic.Cursor = Cursors.Hand;
             earTrainPic.Dock = DockStyle.Fill;
             earTrainPic.Image = Properties.Resources.ear_logo;
-            earTrainPic.Location = new Point(443, 40);
+            earTrainPic.Location = new Point(419, 40);
             earTrainPic.Name = "earTrainPic";
-            earTrainPic.Size = new Size(314, 264);
+            earTrainPic.Size = new Size(274, 264);
             earTrainPic.SizeMode = PictureBoxSizeMode.StretchImage;
             earTrainPic.TabIndex = 2;
             earTrainPic.TabStop = false;
@@ -479,9 +479,9 @@ namespace CompactGuitar {
             textBox27.BackColor = SystemColors.ButtonHighlight;
             textBox27.BorderStyle = BorderStyle.None;
             textBox27.Font = new Font("Cooper Black", 12F, FontStyle.Regular, GraphicsUnit.Point);
-            textBox27.Location = new Point(43, 310);
+            textBox27.Location = new Point(107, 310);
             textBox27.Name = "textBox27";
-            textBox27.Size = new Size(314, 23);
+            textBox27.Size = new Size(274, 23);
             textBox27.TabIndex = 3;
             textBox27.Text = "Nickname:";
             textBox27.TextAlign = HorizontalAlignment.Right;
@@ -491,9 +491,9 @@ namespace CompactGuitar {
             nickBox.Anchor = AnchorStyles.Top | AnchorStyles.Bottom;
             nickBox.BackColor = SystemColors.ButtonHighlight;
             nickBox.Font = new Font("Cooper Black", 12F, FontStyle.Regular, GraphicsUnit.Point);
-            nickBox.Location = new Point(443, 310);
+            nickBox.Location = new Point(419, 310);
             nickBox.Name = "nickBox";
-            nickBox.Size = new Size(314, 23);
+            nickBox.Size = new Size(274, 23);
             nickBox.TabIndex = 4;
             nickBox.TextAlign = HorizontalAlignment.Left;
             // 
@@ -1661,8 +1661,6 @@ namespace CompactGuitar {
             ChordsTypes.Controls.Add(button4, 1, 1);
             ChordsTypes.Controls.Add(button5, 3, 1);
             ChordsTypes.Controls.Add(button18, 0, 0);
-            ChordsTypes.Controls.Add(tableLayoutPanel2, 1, 0);
-            ChordsTypes.Controls.Add(tableLayoutPanel3, 3, 0);
             ChordsTypes.Dock = DockStyle.Fill;
             ChordsTypes.Location = new Point(0, 0);
             ChordsTypes.Name = "ChordsTypes";
