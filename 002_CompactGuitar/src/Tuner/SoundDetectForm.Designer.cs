@@ -30,7 +30,7 @@ namespace CompactGuitar.Tuner
             // 
             // freqLabel
             // 
-            freqLabel.Font = new Font("Impact", 24F, FontStyle.Regular, GraphicsUnit.Point);
+            freqLabel.Font = new Font("Cooper Black", 24F, FontStyle.Regular, GraphicsUnit.Point);
             freqLabel.Location = new Point(12, 55);
             freqLabel.Name = "freqLabel";
             freqLabel.Size = new Size(408, 60);
