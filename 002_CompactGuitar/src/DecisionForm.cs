@@ -36,10 +36,5 @@ namespace CompactGuitar
         {
             Close();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            base.Dispose(disposing);
-        }
     }
 }
