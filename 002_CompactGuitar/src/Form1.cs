@@ -21,7 +21,7 @@ namespace CompactGuitar
 
             // Tag holds the chord name set in StartGame, so the button text and tag always match
             // for a fresh round.
-            if (option.Tag == _currentSongChord.Name)
+            if ((string)option.Tag == _currentSongChord.Name)
             {
                 _hints.CalculateScore(option.Name);
                 _waveOutDevice.Stop();
