@@ -10,6 +10,9 @@ namespace CompactGuitar
     /// </summary>
     public partial class DecisionForm : Form
     {
+        /// <summary>
+        /// Exit is a public flag other code can read after the form closes.
+        /// </summary>
         public bool Exit = false;
 
         public DecisionForm(string question)

@@ -10,10 +10,16 @@ namespace CompactGuitar
     {
         public TableLayoutPanel GameTable;
         public PictureBox ChordPic;
+        /// <summary>
+        /// Options holds the answer buttons; its length is set by whoever fills it.
+        /// </summary>
         public Button[] Options;
         public TextBox Countdown;
         public TextBox HighScore;
         public TextBox Score;
+        /// <summary>
+        /// Bonuses holds one label per bonus, sized by whoever fills it.
+        /// </summary>
         public Label[] Bonuses;
 
         public GameLayout(TableLayoutPanel gameTable, PictureBox chordPic, Button[] options, TextBox countdown,

@@ -6,7 +6,14 @@ namespace CompactGuitar
 {
     public partial class StatsForm : Form
     {
-        public enum GameType { Chord, Ear }
+        /// <summary>
+        /// Explicit values keep Chord and Ear stable if stored as numbers.
+        /// </summary>
+        public enum GameType
+        {
+            Chord = 0,
+            Ear = 1,
+        }
 
         /// <summary>
         /// Shows the ranking that Form1.UpdateStats keeps for the game, best first.

@@ -9,6 +9,10 @@ namespace CompactGuitar.SongDatabase
     {
         [Key]
         public string Name { get; set; }
+
+        /// <summary>
+        /// Author, Lyrics and Chords are nullable strings, so EF Core leaves them optional.
+        /// </summary>
         public string Author { get; set; }
         public string Lyrics { get; set; }
         public string Chords { get; set; }

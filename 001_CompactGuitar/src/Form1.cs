@@ -1,5 +1,0 @@
-namespace CompactGuitar;
-
-public class Form1 : Form
-{
-}

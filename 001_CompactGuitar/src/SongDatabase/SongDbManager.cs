@@ -1,5 +1,0 @@
-namespace CompactGuitar.SongDatabase;
-
-public class SongDbManager
-{
-}

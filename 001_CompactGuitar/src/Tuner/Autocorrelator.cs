@@ -1,5 +1,0 @@
-namespace CompactGuitar.Tuner;
-
-class Autocorrelator
-{
-}

@@ -1,5 +1,0 @@
-namespace CompactGuitar.Tuner;
-
-public class SoundDetect
-{
-}
