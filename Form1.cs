@@ -468,8 +468,7 @@ namespace CompactGuitar
             Button[] Options = { earOption1, earOption2, earOption3 };
             Label[] Bonuses = { label4, label5, label6 };
 
-            GameLayout GL = new GameLayout(EarGame, EarChord, Options, countdown2, typeMax2, scorebox2, Bonuses);
-            return GL;
+            return new GameLayout(EarGame, EarChord, Options, countdown2, typeMax2, scorebox2, Bonuses);
         }
 
 
@@ -643,7 +642,7 @@ namespace CompactGuitar
             // The handler is detached here because InitializeGame attaches it again on every
             // start. Without this, the clock would drop 0.1 seconds once per game played on each
             // tick.
-            GameTimer.Tick -= TimerTick!;
+            GameTimer.Tick -= TimerTick;
             // Each game starts with 30 seconds on the clock.
             this.GameTimerCounter = 30f;
             this.Score = 0;
@@ -676,7 +675,7 @@ namespace CompactGuitar
             this.ChordsIndex = chordsIndex;
             this.Folder = folder;
 
-            GameTimer.Tick += new EventHandler(TimerTick!);
+            GameTimer.Tick += new EventHandler(TimerTick);
             GameTimer.Interval = 100;
             GameTimer.Start();
 
@@ -740,7 +739,7 @@ namespace CompactGuitar
         private void EndChordsGame()
         {
             GameTimer.Stop();
-            GL.Countdown.Text = string.Format("Time: 0,0");
+            GL.Countdown.Text = "Time: 0,0";
 
             // The ranking file is written before the result dialog is shown, since ResetAll and a
             // restart change Score and GL afterwards.

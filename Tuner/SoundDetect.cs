@@ -23,8 +23,7 @@ namespace CompactGuitar.Tuner
 
         private float AutocorrelationStart(float[] buffer)
         {
-            Autocorrelator corrTest = new Autocorrelator();
-            return corrTest.DetectPitch(buffer, buffer.Length);
+            return new Autocorrelator().DetectPitch(buffer, buffer.Length);
         }
     }
 }
