@@ -722,13 +722,13 @@ namespace CompactGuitar
             if (confirm.Exit)
             {
                 ResetAll();
-                BringTableToFront();
+                BringMenuToFront();
             }
             else 
                 GameTimer.Start();
         }
 
-        private void BringTableToFront()
+        private void BringMenuToFront()
         {
             if (GL.GameTable == ChordsGame)
                 ChordsMenu.BringToFront();
@@ -763,7 +763,7 @@ namespace CompactGuitar
             ResetAll();
 
             if (DF.Exit)
-                BringTableToFront();
+                BringMenuToFront();
             else
             {
                 InitializeGame(GL, ChordsIndex, Folder);
